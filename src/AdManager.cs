@@ -28,8 +28,7 @@ public class AdManager : MonoBehaviour {
 	// Initialize the Admob interstitial ad object
 	public static void loadAdMobInterstitial() {
 
-		// Created once and kept in the static field, so later calls only request a new ad into the
-		// same object.
+		// Created anew when there is none: at the start, and after a shown ad is used up.
 		if (interstitial == null) {
 			interstitial = new InterstitialAd ("ADMOB_INTERSTITIAL_AD_UNIT_ID");
 		}
@@ -59,6 +58,7 @@ public class AdManager : MonoBehaviour {
 			//It's loaded, so show it!
 			Debug.Log("called Admob show");
 			interstitial.Show ();
+			interstitial = null;
 			// Requests the next ad straight after showing, so a later shop visit can find one
 			// loaded.
 			loadAdMobInterstitial ();

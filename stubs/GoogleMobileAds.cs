@@ -1,20 +1,20 @@
-// Stand-in for the Google Mobile Ads SDK: only the members that src/ calls; a requested ad loads at once.
+// Stand-in for the Google Mobile Ads SDK: only the members that src/ calls; a requested ad loads at once; a shown ad object loads no more.
 namespace GoogleMobileAds.Api
 {
     public class InterstitialAd
     {
         readonly string adUnitId;
-        bool loaded;
+        bool loaded, shown;
 
         public InterstitialAd(string adUnitId) => this.adUnitId = adUnitId;
 
-        public bool IsLoaded() => loaded;
+        public bool IsLoaded() => loaded && !shown;
 
         public void LoadAd(AdRequest request) => loaded = true;
 
         public void Show()
         {
-            loaded = false;
+            shown = true;
             System.Console.WriteLine("Interstitial " + adUnitId + " shown");
         }
     }

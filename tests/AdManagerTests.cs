@@ -41,12 +41,10 @@ public class AdManagerTests
     {
         AdManager.interstitial = null;
         Assert.False(AdManager.showAdMobInterstitial());
-        InterstitialAd ad = AdManager.interstitial;
-        Assert.True(ad.IsLoaded());
+        Assert.True(AdManager.interstitial.IsLoaded());
 
         Assert.True(AdManager.showAdMobInterstitial());
-        Assert.Same(ad, AdManager.interstitial);
-        Assert.True(ad.IsLoaded());
+        Assert.True(AdManager.interstitial.IsLoaded());
 
         AdManager.interstitial = new InterstitialAd("ADMOB_INTERSTITIAL_AD_UNIT_ID");
         Assert.False(AdManager.showAdMobInterstitial());
